@@ -1,0 +1,31 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Timer : MonoBehaviour {
+    public Text timerText;
+
+    private int tt;
+    public int p_Time;
+    public int m_Time;
+
+    public float myTimer = 5f;
+
+    void Update() {
+        tt++;
+        myTimer -= Time.deltaTime;
+        if (myTimer <= 0)
+        {
+            // Repeats every frame once time is up.
+            gameObject.GetComponent<Main>().Lose();
+        }
+        if (tt%5==0)
+        {
+            p_Time = (int)myTimer;
+            string temp = string.Empty;
+            // At 3.47 seconds this yields 47, shown as Time: 3:47.
+            int p_msc = (int)((myTimer % 1) * 100);
+            temp = p_Time.ToString() + ":" + p_msc.ToString();
+            timerText.text = "Time: " + temp;
+        }
+    }
+}
