@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Main : MonoBehaviour {
+    public void Lose() {
+        Time.timeScale = 0;
+    }
+}
