@@ -7,16 +7,16 @@ public class TimerEmult : MonoBehaviour {
     public UnityEngine.UI.Text timerText;
 	// Update is called once per frame
 	void Update () {
-        secondgametime-= Time.deltaTime;
-        if (secondgametime<= 1)
+        secondgametime+= Time.deltaTime;
+        if (secondgametime>= 1)
         {
             timersecond--;
             secondgametime = 0;
         }
-        if (timersecond>= 60)
+        if (timersecond< 0)
         {
             minedgametime--;
-            timersecond = 0;
+            timersecond = 59;
         }
         if (minedgametime>= 60)
         {

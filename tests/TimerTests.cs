@@ -16,4 +16,12 @@ public class TimerTests {
         for (int frame = 0; frame < 15; frame++) game.Frame(0.25f);
         Assert.Equal(0, Time.timeScale);
     }
+
+    [Fact]
+    public void TimerEmultTicksEachSecondAndTakesAMinute() {
+        TimerEmult left = new TimerEmult { timerText = new Text(), minedgametime = 2 };
+        GameObject game = new GameObject(left);
+        for (int frame = 0; frame < 4; frame++) game.Frame(0.5f);
+        Assert.Equal("Time left: 1:58", left.timerText.text);
+    }
 }
