@@ -17,6 +17,7 @@ public class Timer : MonoBehaviour {
         {
             // Repeats every frame once time is up.
             gameObject.GetComponent<Main>().Lose();
+            myTimer = 0;
         }
         if (tt%5==0)
         {
@@ -24,7 +25,7 @@ public class Timer : MonoBehaviour {
             string temp = string.Empty;
             // At 3.47 seconds this yields 47, shown as Time: 3:47.
             int p_msc = (int)((myTimer % 1) * 100);
-            temp = p_Time.ToString() + ":" + p_msc.ToString();
+            temp = p_Time.ToString() + ":" + p_msc.ToString("00");
             timerText.text = "Time: " + temp;
         }
     }
