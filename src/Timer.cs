@@ -22,10 +22,9 @@ public class Timer : MonoBehaviour {
         if (tt%5==0)
         {
             p_Time = (int)myTimer;
-            string temp = string.Empty;
             // At 3.47 seconds this yields 47, shown as Time: 3:47.
             int p_msc = (int)((myTimer % 1) * 100);
-            temp = p_Time.ToString() + ":" + p_msc.ToString("00");
+            string temp = p_Time.ToString() + ":" + p_msc.ToString("00");
             timerText.text = "Time: " + temp;
         }
     }
